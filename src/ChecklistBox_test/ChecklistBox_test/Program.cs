@@ -1,0 +1,16 @@
+namespace ChecklistBox_test
+{
+    using System;
+    using System.Windows.Forms;
+    
+    
+    static class Program
+    {
+        
+        [STAThread]
+        static void Main()
+        {
+            Application.Run(new Form1());
+        }
+    }
+}
