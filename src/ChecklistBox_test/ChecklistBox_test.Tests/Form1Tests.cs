@@ -1,5 +1,6 @@
 namespace ChecklistBox_test.Tests
 {
+    using System;
     using System.Linq;
     using System.Windows.Forms;
     using Xunit;
@@ -53,6 +54,25 @@ namespace ChecklistBox_test.Tests
                 list.SetItemChecked(1, true);
                 ((Button)form.Controls["button3"]).PerformClick();
                 Assert.Empty(list.CheckedIndices);
+            }
+        }
+        
+        [Fact]
+        public void Button1ReadsSelectedRangeIntoTextBox()
+        {
+            using (Form1 form = new Form1())
+            {
+                form.Show();
+                MonthCalendar calendar = (MonthCalendar)form.Controls["monthCalendar1"];
+                Button button1 = (Button)form.Controls["button1"];
+                DateTime start = new DateTime(2026, 12, 7);
+                DateTime end = new DateTime(2026, 12, 9);
+                calendar.SelectionRange = new SelectionRange(start, end);
+                button1.PerformClick();
+                Assert.Equal(string.Concat(start.ToShortDateString(), " ~ ", end.ToShortDateString()), form.Controls["textBox1"].Text);
+                calendar.SetDate(end);
+                button1.PerformClick();
+                Assert.Equal(string.Concat(end.ToShortDateString(), " ~ ", end.ToShortDateString()), form.Controls["textBox1"].Text);
             }
         }
     }

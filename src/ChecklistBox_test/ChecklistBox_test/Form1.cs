@@ -180,6 +180,8 @@ namespace ChecklistBox_test
         
         private void button1_Click(Object sender, EventArgs e)
         {
+            SelectionRange range = this.monthCalendar1.SelectionRange;
+            this.textBox1.Text = string.Concat(range.Start.ToShortDateString(), " ~ ", range.End.ToShortDateString());
         }
         
         private void button2_Click(Object sender, EventArgs e)
