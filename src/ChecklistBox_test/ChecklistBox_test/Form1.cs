@@ -186,8 +186,7 @@ namespace ChecklistBox_test
         
         private void button2_Click(Object sender, EventArgs e)
         {
-            int count = this.checkedListBox1.Items.Count;
-            this.label7.Text = Convert.ToString(count);
+            this.label7.Text = Convert.ToString(this.checkedListBox1.Items.Count);
             if (this.checkedListBox1.GetItemChecked(1))
             {
                 this.label7.Text = "yes";
